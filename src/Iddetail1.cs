@@ -1,0 +1,11 @@
+namespace MELLETRA
+{
+    /// <summary>
+    /// One identity document entry.
+    /// </summary>
+    public class Iddetail1
+    {
+        public string id_number { get; set; }
+        public string id_type { get; set; }
+    }
+}

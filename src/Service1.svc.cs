@@ -1,0 +1,197 @@
+using System;
+using System.Web;
+using System.Security.Cryptography;
+using System.Collections;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.Configuration;
+
+namespace MELLETRA
+{
+    /// <summary>
+    /// Each operation logs the inbound request, maps it, logs the outbound body, posts it, then
+    /// writes the reply against both log rows.
+    /// </summary>
+    public class Service1 : IService1
+    {
+
+        public string litmusreq(EventtriggerNB_REQ NBreq)
+        {
+
+            string requestNb = string.Empty;
+            string responseNb = string.Empty;
+            string URL = "https://dashboard-india.litmusworld.com/rateus/api/feedbackrequests/by_shop_v2";
+            APIRequest Objapirequest = new APIRequest();
+            Hashtable prolist = new Hashtable();
+            LitmusREQ_NB objpaymentprocress = new LitmusREQ_NB();
+            Maprequest_NB_Litmus objmapencaps = new Maprequest_NB_Litmus();
+
+            DAL Objdal = new DAL();
+            try
+            {
+
+                // Only "ISSUE-POL" events for "New Business" are processed; any other combination
+                // does no logging or sending and returns an empty string.
+                if ((NBreq.event_type == "ISSUE-POL") && (NBreq.NewBusiness.business_type == "New Business"))
+                {
+                    string RequestMessage = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(NBreq);
+
+                    prolist.Clear();
+                    prolist.Add("@RequestUri", HttpContext.Current.Request.Url.ToString());
+                    prolist.Add("@RequestMessage", RequestMessage);
+                    // The returned ID ties this inbound log row to the response written by
+                    // SP_UpdateLogs afterwards, so the insert must run before the send.
+                    int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+
+                    requestNb = objmapencaps.litmusnbreq(NBreq);
+
+
+
+                    prolist.Clear();
+                    prolist.Add("@RequestUri", URL.ToString());
+                    prolist.Add("@RequestMessage", requestNb);
+                    int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+
+                    // responseNb is filled through the ref parameter; whatever it holds after the
+                    // call is what gets logged and returned.
+                    Objapirequest.callsearchEntityApi(URL, requestNb, ref responseNb);
+                    // Removes every "200_" occurrence in the reply, not only a leading one.
+                    responseNb = responseNb.Replace("200_", "");
+
+                    // The same response text is stored against both the inbound and outbound log
+                    // rows.
+                    prolist.Clear();
+                    prolist.Add("@Id", AppHeaderLogID);
+                    prolist.Add("@ResMessage", responseNb);
+                    Objdal.execute_sprc("SP_UpdateLogs", prolist);
+
+                    prolist.Clear();
+                    prolist.Add("@Id", AppHeaderLogID1);
+                    prolist.Add("@ResMessage", responseNb);
+                    Objdal.execute_sprc("SP_UpdateLogs", prolist);
+                }
+            }
+
+            catch (Exception)
+            {
+
+                // Rethrows unchanged, so any logging, mapping or HTTP failure reaches the WCF
+                // caller and the log rows may be left without a response.
+                throw;
+            }
+            return responseNb;
+        }
+
+        public string litmusrenewal(EVENTTRIGGER_REN_REQ renewaleventtrigger)
+        {
+            string requestRenewal = string.Empty;
+            string responseRenewal = string.Empty;
+            string URL = "https://dashboard-india.litmusworld.com/rateus/api/feedbackrequests/by_shop_v2";
+            APIRequest Objapirequest = new APIRequest();
+
+            Hashtable prolist = new Hashtable();
+            DAL Objdal = new DAL();
+            Renewal_Litmus_Mapping objmappingrenewal = new Renewal_Litmus_Mapping();
+
+            try
+            {
+                // Same flow as litmusreq, but only for "ISSUE-POL" events whose business_type is
+                // "Renewal"; otherwise it returns an empty string.
+                if ((renewaleventtrigger.event_type == "ISSUE-POL") && (renewaleventtrigger.NewBusiness.business_type == "Renewal"))
+                {
+                    string RequestMessage = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(renewaleventtrigger);
+
+                    prolist.Clear();
+                    prolist.Add("@RequestUri", HttpContext.Current.Request.Url.ToString());
+                    prolist.Add("@RequestMessage", RequestMessage);
+                    int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+
+                    requestRenewal = objmappingrenewal.litmusRenewalreq(renewaleventtrigger);
+
+
+
+                    prolist.Clear();
+                    prolist.Add("@RequestUri", URL.ToString());
+                    prolist.Add("@RequestMessage", requestRenewal);
+                    int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+
+                    Objapirequest.callsearchEntityApi(URL, requestRenewal, ref responseRenewal);
+                    responseRenewal = responseRenewal.Replace("200_", "");
+
+                    prolist.Clear();
+                    prolist.Add("@Id", AppHeaderLogID);
+                    prolist.Add("@ResMessage", responseRenewal);
+                    Objdal.execute_sprc("SP_UpdateLogs", prolist);
+
+                    prolist.Clear();
+                    prolist.Add("@Id", AppHeaderLogID1);
+                    prolist.Add("@ResMessage", responseRenewal);
+                    Objdal.execute_sprc("SP_UpdateLogs", prolist);
+                }
+            }
+
+            catch (Exception)
+            {
+
+                throw;
+            }
+            return responseRenewal;
+        }
+
+        /// <summary>
+        /// Unlike the other two operations there is no event-type filter: every claims request is
+        /// logged and forwarded.
+        /// </summary>
+        public string litmusClaims(Eventtrigger_claimsreq eventtrigger_Claimsreq)
+        {
+            string requestClaims = string.Empty;
+            string responseClaims = string.Empty;
+            string URL = "https://dashboard-india.litmusworld.com/rateus/api/feedbackrequests/by_shop_v2";
+            APIRequest Objapirequest = new APIRequest();
+
+            Hashtable prolist = new Hashtable();
+            DAL Objdal = new DAL();
+            Mapping_Litmus_Claims objmappingclaims = new Mapping_Litmus_Claims();
+
+            try
+            {
+                // Serializing the raw input first means the original payload is logged even if
+                // mapping then throws.
+                string RequestMessage = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(eventtrigger_Claimsreq);
+
+                prolist.Clear();
+                prolist.Add("@RequestUri", HttpContext.Current.Request.Url.ToString());
+                prolist.Add("@RequestMessage", RequestMessage);
+                int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+
+                requestClaims = objmappingclaims.litmusclaimsreq(eventtrigger_Claimsreq);
+
+
+
+                prolist.Clear();
+                prolist.Add("@RequestUri", URL.ToString());
+                prolist.Add("@RequestMessage", requestClaims);
+                int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+
+                Objapirequest.callsearchEntityApi(URL, requestClaims, ref responseClaims);
+                responseClaims = responseClaims.Replace("200_", "");
+
+                prolist.Clear();
+                prolist.Add("@Id", AppHeaderLogID);
+                prolist.Add("@ResMessage", responseClaims);
+                Objdal.execute_sprc("SP_UpdateLogs", prolist);
+
+                prolist.Clear();
+                prolist.Add("@Id", AppHeaderLogID1);
+                prolist.Add("@ResMessage", responseClaims);
+                Objdal.execute_sprc("SP_UpdateLogs", prolist);
+            }
+            catch (Exception)
+            {
+
+                throw;
+            }
+            return responseClaims;
+        }
+    }
+}
