@@ -157,4 +157,27 @@ namespace MELLETRA
         public string repudiation_Reasons { get; set; }
         public string chronic_tagging { get; set; }
     }
+
+    /// <summary>
+    /// A claim property: a name/value attribute read by name in the claims mapping.
+    /// </summary>
+    public class ClaimProperty : RowAttribute
+    {
+    }
+
+    public class ClaimFollowUp
+    {
+    }
+
+    public class ClaimBillingDetail
+    {
+    }
+
+    public class ClaimRiskProperty
+    {
+    }
+
+    public class ClaimNonMedicalExpenseDetail
+    {
+    }
 }

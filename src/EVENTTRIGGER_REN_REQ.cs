@@ -22,4 +22,11 @@ namespace MELLETRA
 		public object ClickPss_Header { get; set; }
 		public NewBusiness NewBusiness { get; set; }
 	}
+
+	/// <summary>
+	/// The new-business event: the same envelope as a renewal.
+	/// </summary>
+	public class EventtriggerNB_REQ : EVENTTRIGGER_REN_REQ
+	{
+	}
 }

@@ -184,4 +184,8 @@ namespace MELLETRA
 		public string health_add_on_cover_present { get; set; }
 		public string opd_add_on_cover_present { get; set; }
 	}
+
+	public class ExistingInsuranceDetailsWithOtherCompany
+	{
+	}
 }

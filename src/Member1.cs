@@ -145,7 +145,7 @@ namespace MELLETRA
         public object pEDDetails { get; set; }
         /// <summary>
         /// Element types are Cover, Questionnaire, MemberStatusHistoryDetail, Iddetail and
-        /// GradedSiDetail, not the suffixed "1" classes. Each list may be null or empty.
+        /// GradedSiDetail. Each list may be null or empty.
         /// </summary>
         public List<Cover> covers { get; set; }
         public List<Questionnaire> questionnaire { get; set; }

@@ -16,4 +16,8 @@ namespace MELLETRA
 		public List<RequirementDetail> requirementDetails { get; set; }
 		public List<ChaserSchedule> chaserSchedule { get; set; }
 	}
+
+	public class ChaserSchedule
+	{
+	}
 }

@@ -5,7 +5,7 @@ namespace MELLETRA
     /// <summary>
     /// One cover on a member, with premiums and dates as strings.
     /// </summary>
-    public class Cover1
+    public class Cover
     {
         public string cover_code { get; set; }
         public string cover_expiry_date { get; set; }
@@ -20,7 +20,7 @@ namespace MELLETRA
         public string mandatory_optional { get; set; }
         public string policy_Risk_Cover_Id { get; set; }
         /// <summary>
-        /// Element type is CoverProperty, not CoverProperty1.
+        /// Element type is CoverProperty.
         /// </summary>
         public List<CoverProperty> coverProperty { get; set; }
     }

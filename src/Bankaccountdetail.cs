@@ -3,7 +3,7 @@ namespace MELLETRA
     /// <summary>
     /// Bank account details.
     /// </summary>
-    public class Bankaccountdetail1
+    public class Bankaccountdetail
     {
         public string account_number { get; set; }
         public string account_type { get; set; }

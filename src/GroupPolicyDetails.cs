@@ -6,7 +6,7 @@ namespace MELLETRA
     /// Group policy details. Every field is object-typed, so shapes and nulls come straight from
     /// the payload.
     /// </summary>
-    public class GroupPolicyDetails1
+    public class GroupPolicyDetails
     {
         public object groupPolicyNumber { get; set; }
         public object categoryNumber { get; set; }

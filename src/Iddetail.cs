@@ -3,7 +3,7 @@ namespace MELLETRA
     /// <summary>
     /// One identity document entry.
     /// </summary>
-    public class Iddetail1
+    public class Iddetail
     {
         public string id_number { get; set; }
         public string id_type { get; set; }

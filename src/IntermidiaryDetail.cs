@@ -3,7 +3,7 @@ namespace MELLETRA
     /// <summary>
     /// Intermediary profile. Every field is a string, including amounts, dates and limits.
     /// </summary>
-    public class IntermidiaryDetail1
+    public class IntermidiaryDetail
     {
         public string aadhar_number { get; set; }
         public string affiliation_flag { get; set; }

@@ -4,7 +4,7 @@ namespace MELLETRA
     /// Auto-debit mandate and the state of its latest debit. All values, including amounts and
     /// dates, are strings.
     /// </summary>
-    public class AutoDebit1
+    public class AutoDebit
     {
         /// <summary>
         /// The flag is text, so its exact spelling must be compared as sent.

@@ -3,7 +3,7 @@ namespace MELLETRA
     /// <summary>
     /// Graded sum-insured history for one insured person. All values are strings.
     /// </summary>
-    public class GradedSiDetail1
+    public class GradedSiDetail
     {
         public string nameOfInsuredPerson { get; set; }
         public string dateOfFirstEnrollment { get; set; }

@@ -4,7 +4,7 @@ namespace MELLETRA
     /// One contact address entry. Phone numbers are strings, which keeps leading zeros and country
     /// prefixes intact.
     /// </summary>
-    public class Addressdetail1
+    public class Addressdetail
     {
         public string address_line_1 { get; set; }
         public string address_line_2 { get; set; }

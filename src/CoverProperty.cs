@@ -3,7 +3,7 @@ namespace MELLETRA
     /// <summary>
     /// A name/value pair for a cover property. The value is always a string.
     /// </summary>
-    public class CoverProperty1
+    public class CoverProperty
     {
         public string name { get; set; }
         public string value { get; set; }
