@@ -5,6 +5,7 @@ using System.Collections;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Configuration;
+using System.ServiceModel;
 
 namespace MELLETRA
 {
@@ -20,7 +21,7 @@ namespace MELLETRA
 
             string requestNb = string.Empty;
             string responseNb = string.Empty;
-            string URL = "https://dashboard-india.litmusworld.com/rateus/api/feedbackrequests/by_shop_v2";
+            string URL = WebConfigurationManager.AppSettings["LitmusURL"];
             APIRequest Objapirequest = new APIRequest();
             Hashtable prolist = new Hashtable();
             LitmusREQ_NB objpaymentprocress = new LitmusREQ_NB();
@@ -37,7 +38,7 @@ namespace MELLETRA
                     string RequestMessage = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(NBreq);
 
                     prolist.Clear();
-                    prolist.Add("@RequestUri", HttpContext.Current.Request.Url.ToString());
+                    prolist.Add("@RequestUri", OperationContext.Current.IncomingMessageHeaders.To.ToString());
                     prolist.Add("@RequestMessage", RequestMessage);
                     // The returned ID ties this inbound log row to the response written by
                     // SP_UpdateLogs afterwards, so the insert must run before the send.
@@ -86,7 +87,7 @@ namespace MELLETRA
         {
             string requestRenewal = string.Empty;
             string responseRenewal = string.Empty;
-            string URL = "https://dashboard-india.litmusworld.com/rateus/api/feedbackrequests/by_shop_v2";
+            string URL = WebConfigurationManager.AppSettings["LitmusURL"];
             APIRequest Objapirequest = new APIRequest();
 
             Hashtable prolist = new Hashtable();
@@ -102,7 +103,7 @@ namespace MELLETRA
                     string RequestMessage = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(renewaleventtrigger);
 
                     prolist.Clear();
-                    prolist.Add("@RequestUri", HttpContext.Current.Request.Url.ToString());
+                    prolist.Add("@RequestUri", OperationContext.Current.IncomingMessageHeaders.To.ToString());
                     prolist.Add("@RequestMessage", RequestMessage);
                     int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
@@ -146,7 +147,7 @@ namespace MELLETRA
         {
             string requestClaims = string.Empty;
             string responseClaims = string.Empty;
-            string URL = "https://dashboard-india.litmusworld.com/rateus/api/feedbackrequests/by_shop_v2";
+            string URL = WebConfigurationManager.AppSettings["LitmusURL"];
             APIRequest Objapirequest = new APIRequest();
 
             Hashtable prolist = new Hashtable();
@@ -160,7 +161,7 @@ namespace MELLETRA
                 string RequestMessage = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(eventtrigger_Claimsreq);
 
                 prolist.Clear();
-                prolist.Add("@RequestUri", HttpContext.Current.Request.Url.ToString());
+                prolist.Add("@RequestUri", OperationContext.Current.IncomingMessageHeaders.To.ToString());
                 prolist.Add("@RequestMessage", RequestMessage);
                 int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
