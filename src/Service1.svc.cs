@@ -56,8 +56,8 @@ namespace MELLETRA
                     // responseNb is filled through the ref parameter; whatever it holds after the
                     // call is what gets logged and returned.
                     Objapirequest.callsearchEntityApi(URL, requestNb, ref responseNb);
-                    // Removes every "200_" occurrence in the reply, not only a leading one.
-                    responseNb = responseNb.Replace("200_", "");
+                    // Removes the leading "200_" status; any other status stays in the reply.
+                    responseNb = responseNb.StartsWith("200_") ? responseNb.Substring(4) : responseNb;
 
                     // The same response text is stored against both the inbound and outbound log
                     // rows.
@@ -117,7 +117,7 @@ namespace MELLETRA
                     int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                     Objapirequest.callsearchEntityApi(URL, requestRenewal, ref responseRenewal);
-                    responseRenewal = responseRenewal.Replace("200_", "");
+                    responseRenewal = responseRenewal.StartsWith("200_") ? responseRenewal.Substring(4) : responseRenewal;
 
                     prolist.Clear();
                     prolist.Add("@Id", AppHeaderLogID);
@@ -175,7 +175,7 @@ namespace MELLETRA
                 int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                 Objapirequest.callsearchEntityApi(URL, requestClaims, ref responseClaims);
-                responseClaims = responseClaims.Replace("200_", "");
+                responseClaims = responseClaims.StartsWith("200_") ? responseClaims.Substring(4) : responseClaims;
 
                 prolist.Clear();
                 prolist.Add("@Id", AppHeaderLogID);

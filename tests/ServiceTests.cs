@@ -49,6 +49,9 @@ namespace MELLETRA.Tests
         {
             AssertJob("/ESB_LitmusClaims", Events.Claim("900", ""), "900",
                 "\"tag_CLAIM_NO\":\"C2\"", "\"tag_NAME\":\"A  B\"", "\"tag_TOUCHPOINT\":\"Litmus\"");
+            // Only the reply's leading "200_" status is removed, not the same text inside it.
+            AssertJob("/ESB_LitmusClaims", Events.Claim("", "ravi200_k@example.com"), "ravi200_k@example.com",
+                "\"user_email\":\"ravi200_k@example.com\"");
         }
 
         [Fact]
