@@ -5,13 +5,14 @@ using System.Text;
 namespace MELLETRA
 {
     /// <summary>
-    /// Posts a JSON body to the feedback platform. A refused or failed call is not caught: the
-    /// WebException reaches the caller.
+    /// Posts a JSON body to the feedback platform. A reply with an error status is read like any
+    /// other; a call that gets no reply is not caught: the WebException reaches the caller.
     /// </summary>
     public class APIRequest
     {
         /// <summary>
-        /// Sets response to the HTTP status code, an underscore and the reply's body, e.g. "200_{...}".
+        /// Sets response to the HTTP status code, an underscore and the reply's body, e.g. "200_{...}"
+        /// or "400_{...}".
         /// </summary>
         public void callsearchEntityApi(string URL, string request, ref string response)
         {
@@ -23,7 +24,20 @@ namespace MELLETRA
             {
                 stream.Write(body, 0, body.Length);
             }
-            using (HttpWebResponse webresponse = (HttpWebResponse)webrequest.GetResponse())
+            HttpWebResponse webresponse;
+            try
+            {
+                webresponse = (HttpWebResponse)webrequest.GetResponse();
+            }
+            catch (WebException ex)
+            {
+                if (ex.Response == null)
+                {
+                    throw;
+                }
+                webresponse = (HttpWebResponse)ex.Response;
+            }
+            using (webresponse)
             using (StreamReader reader = new StreamReader(webresponse.GetResponseStream(), Encoding.UTF8))
             {
                 response = (int)webresponse.StatusCode + "_" + reader.ReadToEnd();

@@ -76,8 +76,8 @@ namespace MELLETRA
             catch (Exception)
             {
 
-                // Rethrows unchanged, so any logging, mapping or HTTP failure reaches the WCF
-                // caller and the log rows may be left without a response.
+                // Rethrows unchanged, so any logging, mapping or connection failure reaches the
+                // WCF caller and the log rows may be left without a response.
                 throw;
             }
             return responseNb;

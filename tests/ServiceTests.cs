@@ -55,17 +55,29 @@ namespace MELLETRA.Tests
         }
 
         [Fact]
-        public void AClaimWithNobodyToSendToFailsAndItsRowsKeepNoReply()
+        public void AClaimTheFeedbackPlatformRefusesIsAnsweredWithItsStatusAndReplyOnBothRows()
         {
             int last = LastId();
-            WebException error = Assert.Throws<WebException>(() => Post("/ESB_LitmusClaims", Events.Claim("", "")));
-            Assert.Equal(HttpStatusCode.InternalServerError, ((HttpWebResponse)error.Response).StatusCode);
+            string reply = Post("/ESB_LitmusClaims", Events.Claim("", ""));
+            Assert.StartsWith("400_{", reply);
 
             List<string[]> rows = RowsAfter(last);
             Assert.Equal(2, rows.Count);
             Assert.Contains("\"user_phone\":null,\"user_email\":null", rows[1][1]);
-            Assert.Null(rows[0][2]);
-            Assert.Null(rows[1][2]);
+            Assert.Equal(reply, rows[0][2]);
+            Assert.Equal(reply, rows[1][2]);
+        }
+
+        [Fact]
+        public void AClaimThatCannotBeMappedFailsAfterLoggingItWithNoReply()
+        {
+            int last = LastId();
+            WebException error = Assert.Throws<WebException>(() => Post("/ESB_LitmusClaims", "{\"event_type\":\"CLAIM-INTIMATION\"}"));
+            Assert.Equal(HttpStatusCode.InternalServerError, ((HttpWebResponse)error.Response).StatusCode);
+
+            string[] row = Assert.Single(RowsAfter(last));
+            Assert.Contains("\"event_type\":\"CLAIM-INTIMATION\"", row[1]);
+            Assert.Null(row[2]);
         }
 
         [Fact]
