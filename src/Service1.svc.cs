@@ -24,8 +24,7 @@ namespace MELLETRA
             string URL = WebConfigurationManager.AppSettings["LitmusURL"];
             APIRequest Objapirequest = new APIRequest();
             Hashtable prolist = new Hashtable();
-            LitmusREQ_NB objpaymentprocress = new LitmusREQ_NB();
-            Maprequest_NB_Litmus objmapencaps = new Maprequest_NB_Litmus();
+            Maprequest_NB_Litmus objmappingnb = new Maprequest_NB_Litmus();
 
             DAL Objdal = new DAL();
             try
@@ -42,16 +41,16 @@ namespace MELLETRA
                     prolist.Add("@RequestMessage", RequestMessage);
                     // The returned ID ties this inbound log row to the response written by
                     // SP_UpdateLogs afterwards, so the insert must run before the send.
-                    int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+                    int InboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
-                    requestNb = objmapencaps.litmusnbreq(NBreq);
+                    requestNb = objmappingnb.litmusnbreq(NBreq);
 
 
 
                     prolist.Clear();
                     prolist.Add("@RequestUri", URL.ToString());
                     prolist.Add("@RequestMessage", requestNb);
-                    int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+                    int OutboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                     // responseNb is filled through the ref parameter; whatever it holds after the
                     // call is what gets logged and returned.
@@ -62,12 +61,12 @@ namespace MELLETRA
                     // The same response text is stored against both the inbound and outbound log
                     // rows.
                     prolist.Clear();
-                    prolist.Add("@Id", AppHeaderLogID);
+                    prolist.Add("@Id", InboundLogID);
                     prolist.Add("@ResMessage", responseNb);
                     Objdal.execute_sprc("SP_UpdateLogs", prolist);
 
                     prolist.Clear();
-                    prolist.Add("@Id", AppHeaderLogID1);
+                    prolist.Add("@Id", OutboundLogID);
                     prolist.Add("@ResMessage", responseNb);
                     Objdal.execute_sprc("SP_UpdateLogs", prolist);
                 }
@@ -105,7 +104,7 @@ namespace MELLETRA
                     prolist.Clear();
                     prolist.Add("@RequestUri", OperationContext.Current.IncomingMessageHeaders.To.ToString());
                     prolist.Add("@RequestMessage", RequestMessage);
-                    int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+                    int InboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                     requestRenewal = objmappingrenewal.litmusRenewalreq(renewaleventtrigger);
 
@@ -114,18 +113,18 @@ namespace MELLETRA
                     prolist.Clear();
                     prolist.Add("@RequestUri", URL.ToString());
                     prolist.Add("@RequestMessage", requestRenewal);
-                    int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+                    int OutboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                     Objapirequest.callsearchEntityApi(URL, requestRenewal, ref responseRenewal);
                     responseRenewal = responseRenewal.StartsWith("200_") ? responseRenewal.Substring(4) : responseRenewal;
 
                     prolist.Clear();
-                    prolist.Add("@Id", AppHeaderLogID);
+                    prolist.Add("@Id", InboundLogID);
                     prolist.Add("@ResMessage", responseRenewal);
                     Objdal.execute_sprc("SP_UpdateLogs", prolist);
 
                     prolist.Clear();
-                    prolist.Add("@Id", AppHeaderLogID1);
+                    prolist.Add("@Id", OutboundLogID);
                     prolist.Add("@ResMessage", responseRenewal);
                     Objdal.execute_sprc("SP_UpdateLogs", prolist);
                 }
@@ -163,7 +162,7 @@ namespace MELLETRA
                 prolist.Clear();
                 prolist.Add("@RequestUri", OperationContext.Current.IncomingMessageHeaders.To.ToString());
                 prolist.Add("@RequestMessage", RequestMessage);
-                int AppHeaderLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+                int InboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                 requestClaims = objmappingclaims.litmusclaimsreq(eventtrigger_Claimsreq);
 
@@ -172,18 +171,18 @@ namespace MELLETRA
                 prolist.Clear();
                 prolist.Add("@RequestUri", URL.ToString());
                 prolist.Add("@RequestMessage", requestClaims);
-                int AppHeaderLogID1 = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
+                int OutboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
                 Objapirequest.callsearchEntityApi(URL, requestClaims, ref responseClaims);
                 responseClaims = responseClaims.StartsWith("200_") ? responseClaims.Substring(4) : responseClaims;
 
                 prolist.Clear();
-                prolist.Add("@Id", AppHeaderLogID);
+                prolist.Add("@Id", InboundLogID);
                 prolist.Add("@ResMessage", responseClaims);
                 Objdal.execute_sprc("SP_UpdateLogs", prolist);
 
                 prolist.Clear();
-                prolist.Add("@Id", AppHeaderLogID1);
+                prolist.Add("@Id", OutboundLogID);
                 prolist.Add("@ResMessage", responseClaims);
                 Objdal.execute_sprc("SP_UpdateLogs", prolist);
             }
