@@ -58,11 +58,11 @@ namespace MELLETRA
         public string litmusclaimsreq(Eventtrigger_claimsreq claimsreq)
         {
 
-            string requestNb = string.Empty;
+            string requestClaims = string.Empty;
             string firstname = string.Empty;
             string middlename = string.Empty;
             string lastname = string.Empty;
-            LitmusClaims_Req objpaymentprocress = new LitmusClaims_Req();
+            LitmusClaims_Req ObjReq = new LitmusClaims_Req();
 
 
 
@@ -71,20 +71,20 @@ namespace MELLETRA
             // empty or missing source field leaves the target null instead of "".
             if ((claimsreq.claims.customerid != "") && (claimsreq.claims.customerid != null))
             {
-                objpaymentprocress.tag_CUSTOMER_ID = claimsreq.claims.customerid.ToString();
+                ObjReq.tag_CUSTOMER_ID = claimsreq.claims.customerid.ToString();
             }
 
 
             if ((claimsreq.claims.customerMobile != "") && (claimsreq.claims.customerMobile != null))
             {
-                objpaymentprocress.tag_PHONE_NO = claimsreq.claims.customerMobile.ToString();
-                objpaymentprocress.user_phone = claimsreq.claims.customerMobile.ToString();
+                ObjReq.tag_PHONE_NO = claimsreq.claims.customerMobile.ToString();
+                ObjReq.user_phone = claimsreq.claims.customerMobile.ToString();
 
             }
             if ((claimsreq.claims.customerEmail != "") && (claimsreq.claims.customerEmail != null))
             {
-                objpaymentprocress.tag_EMAIL_ID = claimsreq.claims.customerEmail.ToString();
-                objpaymentprocress.user_email = claimsreq.claims.customerEmail.ToString();
+                ObjReq.tag_EMAIL_ID = claimsreq.claims.customerEmail.ToString();
+                ObjReq.user_email = claimsreq.claims.customerEmail.ToString();
             }
 
             if ((claimsreq.claims.customerFirstName != null) && (claimsreq.claims.customerFirstName != ""))
@@ -105,61 +105,61 @@ namespace MELLETRA
             // Always set, even with no name parts: empty parts leave their separators, so first
             // "A" and last "B" with no middle name give "A  B", and no parts at all give two
             // spaces.
-            objpaymentprocress.tag_NAME = firstname + ' ' + middlename + ' ' + lastname;
+            ObjReq.tag_NAME = firstname + ' ' + middlename + ' ' + lastname;
                 if ((claimsreq.claims.customerDOB != "") && (claimsreq.claims.customerDOB != null))
             {
-                objpaymentprocress.tag_DOB = claimsreq.claims.customerDOB.ToString();
+                ObjReq.tag_DOB = claimsreq.claims.customerDOB.ToString();
 
             }
 
             if ((claimsreq.claims.type_of_product_line != "") && claimsreq.claims.type_of_product_line != null)
             {
-                objpaymentprocress.tag_TYPE_OF_CUSTOMER = claimsreq.claims.type_of_product_line.ToString();
+                ObjReq.tag_TYPE_OF_CUSTOMER = claimsreq.claims.type_of_product_line.ToString();
 
             }
 
             if((claimsreq.claims.corporateName != "") && (claimsreq.claims.corporateName != null))
             {
-                objpaymentprocress.tag_CORPORATENAME = claimsreq.claims.corporateName.ToString();
+                ObjReq.tag_CORPORATENAME = claimsreq.claims.corporateName.ToString();
             }
 
             // These fixed fields are always sent as empty strings, not null, so the keys appear
             // with "" in every claims request.
-            objpaymentprocress.tag_BRANCH = "";
-            objpaymentprocress.tag_INSTRUMENTDATE = "";
-            objpaymentprocress.tag_INSTRUMENTNO = "";
-            objpaymentprocress.tag_TOUCHPOINT = "Litmus";
-            objpaymentprocress.app_id = "YOUR_LITMUS_APP_ID";
-            objpaymentprocress.userWhatsapp = "";
+            ObjReq.tag_BRANCH = "";
+            ObjReq.tag_INSTRUMENTDATE = "";
+            ObjReq.tag_INSTRUMENTNO = "";
+            ObjReq.tag_TOUCHPOINT = "Litmus";
+            ObjReq.app_id = "YOUR_LITMUS_APP_ID";
+            ObjReq.userWhatsapp = "";
             
 
             if ((claimsreq.claims.product_name != "") && (claimsreq.claims.product_name != null))
             {
-                objpaymentprocress.tag_PRODUCT_TYPE = claimsreq.claims.product_name.ToString();
+                ObjReq.tag_PRODUCT_TYPE = claimsreq.claims.product_name.ToString();
 
             }
             
 
             if ((claimsreq.policy_id != "") && (claimsreq.policy_id != null))
             {
-                objpaymentprocress.tag_POLICY_NUMBER = claimsreq.policy_id.ToString();
+                ObjReq.tag_POLICY_NUMBER = claimsreq.policy_id.ToString();
 
             }
             if ((claimsreq.claims.customerGender != "") && (claimsreq.claims.customerGender != null))
             {
-                objpaymentprocress.tag_GENDER = claimsreq.claims.customerGender.ToString();
+                ObjReq.tag_GENDER = claimsreq.claims.customerGender.ToString();
 
             }
             if ((claimsreq.claims.claimType != "") && (claimsreq.claims.claimType != null))
             {
-                objpaymentprocress.tag_CLAIM_TYPE = claimsreq.claims.claimType.ToString();
+                ObjReq.tag_CLAIM_TYPE = claimsreq.claims.claimType.ToString();
 
             }
             // Constant trigger label sent with every claims request regardless of input.
-            objpaymentprocress.tag_TRIGGER_TYPE = "ALNOREX Inhouse";
-            objpaymentprocress.tag_TRANSACTION_DATE = "";
-            objpaymentprocress.tag_POLICY_TYPE = "";
-            objpaymentprocress.tag_INTERMEDIARY_NAME = "";
+            ObjReq.tag_TRIGGER_TYPE = "ALNOREX Inhouse";
+            ObjReq.tag_TRANSACTION_DATE = "";
+            ObjReq.tag_POLICY_TYPE = "";
+            ObjReq.tag_INTERMEDIARY_NAME = "";
 
 
             // With several claim details, each later non-empty value overwrites the earlier one,
@@ -169,50 +169,50 @@ namespace MELLETRA
             {
                 if ((Claimsdetail.zone != "") && (Claimsdetail.zone != null))
                 {
-                    objpaymentprocress.tag_ZONE = Claimsdetail.zone.ToString();
+                    ObjReq.tag_ZONE = Claimsdetail.zone.ToString();
 
                 }
                 if ((Claimsdetail.hospital_city != "") && (Claimsdetail.hospital_city != null))
                 {
-                    objpaymentprocress.tag_HOSPITAL_CITY = Claimsdetail.hospital_city.ToString();
+                    ObjReq.tag_HOSPITAL_CITY = Claimsdetail.hospital_city.ToString();
 
                 }
                 if ((Claimsdetail.claimamount != "") && (Claimsdetail.claimamount != null))
                 {
-                    objpaymentprocress.tag_CLAIMED_AMOUNT = Claimsdetail.claimamount.ToString();
+                    ObjReq.tag_CLAIMED_AMOUNT = Claimsdetail.claimamount.ToString();
 
                 }
                 if ((Claimsdetail.claimamountapproved != "") && (Claimsdetail.claimamountapproved != null))
                 {
-                    objpaymentprocress.tag_PAYMENT_AMOUNT = Claimsdetail.claimamountapproved.ToString();
+                    ObjReq.tag_PAYMENT_AMOUNT = Claimsdetail.claimamountapproved.ToString();
 
                 }
                 if ((Claimsdetail.tpa_name != "") && (Claimsdetail.tpa_name != null))
                 {
-                    objpaymentprocress.tag_TPANAME = Claimsdetail.tpa_name.ToString();
+                    ObjReq.tag_TPANAME = Claimsdetail.tpa_name.ToString();
 
                 }
                 if ((Claimsdetail.claim_Intimation_received_date != "") && (Claimsdetail.claim_Intimation_received_date != null))
                 {
-                    objpaymentprocress.tag_CLAIM_INTIMATION_DATE = Claimsdetail.claim_Intimation_received_date.ToString();
+                    ObjReq.tag_CLAIM_INTIMATION_DATE = Claimsdetail.claim_Intimation_received_date.ToString();
 
                 }
                 if ((Claimsdetail.claim_Status != "") && (Claimsdetail.claim_Status != null))
                 {
-                    objpaymentprocress.tag_CLAIM_STATUS = Claimsdetail.claim_Status.ToString();
+                    ObjReq.tag_CLAIM_STATUS = Claimsdetail.claim_Status.ToString();
 
                 }
                 if((Claimsdetail.rohini_Code != "") && (Claimsdetail.rohini_Code != null))
                 {
-                    objpaymentprocress.tag_ROHINI_ID = Claimsdetail.rohini_Code.ToString();
+                    ObjReq.tag_ROHINI_ID = Claimsdetail.rohini_Code.ToString();
                 }
                 if((Claimsdetail.date_of_Discharge != "") && (Claimsdetail.date_of_Discharge != null))
                 {
-                    objpaymentprocress.tag_DATE_OF_DISCHARGE = Claimsdetail.date_of_Discharge.ToString();
+                    ObjReq.tag_DATE_OF_DISCHARGE = Claimsdetail.date_of_Discharge.ToString();
                 }
                 if ((Claimsdetail.hospital_name != null) && (Claimsdetail.hospital_name != ""))
                 {
-                    objpaymentprocress.tag_HOSPITAL_NAME = Claimsdetail.hospital_name.ToString();
+                    ObjReq.tag_HOSPITAL_NAME = Claimsdetail.hospital_name.ToString();
                 }
             }
 
@@ -226,7 +226,7 @@ namespace MELLETRA
                 {
                     if ((claimprop.value != null) && (claimprop.value != ""))
                     {
-                        objpaymentprocress.tag_CLAIM_NO = claimprop.value.ToString();
+                        ObjReq.tag_CLAIM_NO = claimprop.value.ToString();
                     }
                 }
 
@@ -234,7 +234,7 @@ namespace MELLETRA
                 {
                     if ((claimprop.value != null) && (claimprop.value != ""))
                     {
-                        objpaymentprocress.tag_TPACLAIMNUMBER = claimprop.value.ToString();
+                        ObjReq.tag_TPACLAIMNUMBER = claimprop.value.ToString();
                     }
                 }
 
@@ -242,15 +242,15 @@ namespace MELLETRA
                 {
                     if ((claimprop.value != null) && (claimprop.value != ""))
                     {
-                        objpaymentprocress.tag_HOSPITAL_STATE = claimprop.value.ToString();
+                        ObjReq.tag_HOSPITAL_STATE = claimprop.value.ToString();
                     }
                 }
 
             }
 
             System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
-            requestNb = serializer.Serialize(objpaymentprocress);
-            return requestNb;
+            requestClaims = serializer.Serialize(ObjReq);
+            return requestClaims;
         }
     }
     /// <summary>
@@ -268,48 +268,48 @@ namespace MELLETRA
         {
             string requestNb = string.Empty;
 
-            LitmusREQ_NB objpaymentprocress = new LitmusREQ_NB();
+            LitmusREQ_NB ObjReq = new LitmusREQ_NB();
 
-            objpaymentprocress.app_id = "YOUR_LITMUS_APP_ID";
+            ObjReq.app_id = "YOUR_LITMUS_APP_ID";
 
             if ((eventtrigger.NewBusiness.type_of_entity != null) && (eventtrigger.NewBusiness.type_of_entity != ""))
             {
-                objpaymentprocress.tag_TYPE_OF_CUSTOMER = eventtrigger.NewBusiness.type_of_entity.ToString();
+                ObjReq.tag_TYPE_OF_CUSTOMER = eventtrigger.NewBusiness.type_of_entity.ToString();
             }
             if ((eventtrigger.NewBusiness.product_name != null) && (eventtrigger.NewBusiness.product_name != ""))
             {
-                objpaymentprocress.tag_PRODUCT_TYPE = eventtrigger.NewBusiness.product_name.ToString();
+                ObjReq.tag_PRODUCT_TYPE = eventtrigger.NewBusiness.product_name.ToString();
             }
             if ((eventtrigger.NewBusiness.cover_type != null) && (eventtrigger.NewBusiness.cover_type != ""))
             {
-                objpaymentprocress.tag_POLICY_TYPE = eventtrigger.NewBusiness.cover_type.ToString();
+                ObjReq.tag_POLICY_TYPE = eventtrigger.NewBusiness.cover_type.ToString();
             }
 
             if ((eventtrigger.NewBusiness.policy_number != null) && (eventtrigger.NewBusiness.policy_number != ""))
             {
-                objpaymentprocress.tag_POLICY_NUMBER = eventtrigger.NewBusiness.policy_number.ToString();
+                ObjReq.tag_POLICY_NUMBER = eventtrigger.NewBusiness.policy_number.ToString();
             }
             if ((eventtrigger.NewBusiness.sum_insured != null) && (eventtrigger.NewBusiness.sum_insured != ""))
             {
-                objpaymentprocress.tag_SUM_INSUERD = eventtrigger.NewBusiness.sum_insured.ToString();
+                ObjReq.tag_SUM_INSUERD = eventtrigger.NewBusiness.sum_insured.ToString();
             }
 
             if ((eventtrigger.NewBusiness.go_green != null) && (eventtrigger.NewBusiness.go_green != ""))
             {
-                objpaymentprocress.tag_GO_GREEN = eventtrigger.NewBusiness.go_green.ToString();
+                ObjReq.tag_GO_GREEN = eventtrigger.NewBusiness.go_green.ToString();
             }
 
             // Touchpoint here is "LITMUS" in upper case, unlike the claims mapping's "Litmus"; the
             // value is sent as written.
-            objpaymentprocress.tag_TOUCHPOINT = "LITMUS";
-            objpaymentprocress.tag_STP_NSTP = "";
+            ObjReq.tag_TOUCHPOINT = "LITMUS";
+            ObjReq.tag_STP_NSTP = "";
 
             // Last non-empty intermediary name wins when several are present.
             foreach (IntermidiaryDetail intd in eventtrigger.NewBusiness.intermidiaryDetails)
             {
                 if ((intd.intermed_name != null) && (intd.intermed_name != ""))
                 {
-                    objpaymentprocress.tag_INTERMEDIARY_NAME = intd.intermed_name.ToString();
+                    ObjReq.tag_INTERMEDIARY_NAME = intd.intermed_name.ToString();
 
                 }
             }
@@ -322,19 +322,19 @@ namespace MELLETRA
                 {
                     if ((ad.mobile_number != "") && (ad.mobile_number != null))
                     {
-                        objpaymentprocress.tag_PHONE_NO = ad.mobile_number.ToString();
-                        objpaymentprocress.user_phone = ad.mobile_number.ToString();
+                        ObjReq.tag_PHONE_NO = ad.mobile_number.ToString();
+                        ObjReq.user_phone = ad.mobile_number.ToString();
                     }
 
                     if ((ad.email_id != "") && (ad.email_id != null))
                     {
-                        objpaymentprocress.tag_EMAIL_ID = ad.email_id.ToString();
-                        objpaymentprocress.user_email = ad.email_id.ToString();
+                        ObjReq.tag_EMAIL_ID = ad.email_id.ToString();
+                        ObjReq.user_email = ad.email_id.ToString();
                     }
 
                     if((ad.whatsapp_number != "") && (ad.whatsapp_number != null))
                     {
-                        objpaymentprocress.userWhatsapp = ad.whatsapp_number.ToString();
+                        ObjReq.userWhatsapp = ad.whatsapp_number.ToString();
                     }
                 }
             }
@@ -344,12 +344,12 @@ namespace MELLETRA
             {
                 if ((paymentdetail.collection__date != null) && (paymentdetail.collection__date != ""))
                 {
-                    objpaymentprocress.tag_TRANSACTION_DATE = paymentdetail.collection__date.ToString();
+                    ObjReq.tag_TRANSACTION_DATE = paymentdetail.collection__date.ToString();
 
                 }
                 if ((paymentdetail.collection_mode != null) && (paymentdetail.collection_mode != ""))
                 {
-                    objpaymentprocress.tag_MODE_OF_PURCHASE = paymentdetail.collection_mode.ToString();
+                    ObjReq.tag_MODE_OF_PURCHASE = paymentdetail.collection_mode.ToString();
 
                 }
             }
@@ -358,7 +358,7 @@ namespace MELLETRA
             {
                 if ((bd.branch_name != "") && (bd.branch_name != null))
                 {
-                    objpaymentprocress.tag_BRANCH = bd.branch_name.ToString();
+                    ObjReq.tag_BRANCH = bd.branch_name.ToString();
 
                 }
             }
@@ -373,30 +373,30 @@ namespace MELLETRA
                 if ((mb.member_id != null) && (mb.member_id != ""))
                 {
                     // Customer ID and member ID both take the member_id value.
-                    objpaymentprocress.tag_CUSTOMER_ID = mb.member_id.ToString();
-                    objpaymentprocress.tag_MEMBER_ID = mb.member_id.ToString();
+                    ObjReq.tag_CUSTOMER_ID = mb.member_id.ToString();
+                    ObjReq.tag_MEMBER_ID = mb.member_id.ToString();
                 }
                 if ((mb.full_name != null) && (mb.full_name != ""))
                 {
-                    objpaymentprocress.tag_NAME = mb.full_name.ToString();
+                    ObjReq.tag_NAME = mb.full_name.ToString();
                 }
                 if ((mb.date_of_birth != null) && (mb.date_of_birth != ""))
                 {
-                    objpaymentprocress.tag_DOB = mb.date_of_birth.ToString();
+                    ObjReq.tag_DOB = mb.date_of_birth.ToString();
                 }
                 if ((mb.zone != null) && (mb.zone != ""))
                 {
-                    objpaymentprocress.tag_ZONE = mb.zone.ToString();
+                    ObjReq.tag_ZONE = mb.zone.ToString();
                 }
 
                 if ((mb.gender != null) && (mb.gender != ""))
                 {
-                    objpaymentprocress.tag_GENDER = mb.gender.ToString();
+                    ObjReq.tag_GENDER = mb.gender.ToString();
 
                 }
             }
             System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
-            requestNb = serializer.Serialize(objpaymentprocress);
+            requestNb = serializer.Serialize(ObjReq);
             return requestNb;
         }
     }
