@@ -14,7 +14,7 @@ namespace MELLETRA
         /// Sets response to the HTTP status code, an underscore and the reply's body, e.g. "200_{...}"
         /// or "400_{...}".
         /// </summary>
-        public void callsearchEntityApi(string URL, string request, ref string response)
+        public void callLitmusApi(string URL, string request, ref string response)
         {
             HttpWebRequest webrequest = (HttpWebRequest)WebRequest.Create(URL);
             webrequest.Method = "POST";

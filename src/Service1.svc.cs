@@ -54,7 +54,7 @@ namespace MELLETRA
 
                     // responseNb is filled through the ref parameter; whatever it holds after the
                     // call is what gets logged and returned.
-                    Objapirequest.callsearchEntityApi(URL, requestNb, ref responseNb);
+                    Objapirequest.callLitmusApi(URL, requestNb, ref responseNb);
                     // Removes the leading "200_" status; any other status stays in the reply.
                     responseNb = responseNb.StartsWith("200_") ? responseNb.Substring(4) : responseNb;
 
@@ -115,7 +115,7 @@ namespace MELLETRA
                     prolist.Add("@RequestMessage", requestRenewal);
                     int OutboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
-                    Objapirequest.callsearchEntityApi(URL, requestRenewal, ref responseRenewal);
+                    Objapirequest.callLitmusApi(URL, requestRenewal, ref responseRenewal);
                     responseRenewal = responseRenewal.StartsWith("200_") ? responseRenewal.Substring(4) : responseRenewal;
 
                     prolist.Clear();
@@ -173,7 +173,7 @@ namespace MELLETRA
                 prolist.Add("@RequestMessage", requestClaims);
                 int OutboundLogID = Objdal.execute_sprc_with_return("sp_TPA_InsertServiceLog", prolist);
 
-                Objapirequest.callsearchEntityApi(URL, requestClaims, ref responseClaims);
+                Objapirequest.callLitmusApi(URL, requestClaims, ref responseClaims);
                 responseClaims = responseClaims.StartsWith("200_") ? responseClaims.Substring(4) : responseClaims;
 
                 prolist.Clear();
